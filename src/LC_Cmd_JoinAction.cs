@@ -1,0 +1,8 @@
+/// <summary>
+/// Carries only the byte ActionID.
+/// </summary>
+public class LC_Cmd_JoinAction : NetCmdBase
+{
+	[TypeInfo((short)0)]
+	public byte ActionID;
+}

@@ -1,0 +1,8 @@
+/// <summary>
+/// The whole payload is a single uint.
+/// </summary>
+public class LC_Cmd_LauncherData : NetCmdBase
+{
+	[TypeInfo((short)0)]
+	public uint LauncherData;
+}
