@@ -1,0 +1,6 @@
+/// <summary>
+/// The base class of every command sent or received.
+/// </summary>
+public class NetCmdBase
+{
+}
