@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -22,11 +23,12 @@ public static class NetCmdSerializer
 		return (T)ReadValue(new BinaryReader(new MemoryStream(data)), typeof(T), null);
 	}
 
-	static FieldInfo[] Fields(Type type)
+	static IEnumerable<(FieldInfo Field, TypeInfo Info)> Fields(Type type)
 	{
 		return type.GetFields(BindingFlags.Public | BindingFlags.Instance)
-			.Where(f => f.GetCustomAttribute<TypeInfo>() != null)
-			.OrderBy(f => f.GetCustomAttribute<TypeInfo>().Index).ToArray();
+			.Select(f => (Field: f, Info: f.GetCustomAttribute<TypeInfo>()))
+			.Where(p => p.Info != null)
+			.OrderBy(p => p.Info.Index);
 	}
 
 	static void WriteValue(BinaryWriter writer, Type type, object value, TypeInfo info)
@@ -52,8 +54,8 @@ public static class NetCmdSerializer
 					WriteValue(writer, type.GetElementType(), i < array.Length ? array.GetValue(i) : null, null);
 				break;
 			default:
-				foreach (FieldInfo field in Fields(type))
-					WriteValue(writer, field.FieldType, field.GetValue(value), field.GetCustomAttribute<TypeInfo>());
+				foreach ((FieldInfo field, TypeInfo fieldInfo) in Fields(type))
+					WriteValue(writer, field.FieldType, field.GetValue(value), fieldInfo);
 				break;
 		}
 	}
@@ -73,7 +75,8 @@ public static class NetCmdSerializer
 			for (int i = 0; i < chars.Length; i++)
 				chars[i] = (char)reader.ReadUInt16();
 			string text = new string(chars);
-			return text.IndexOf('\0') < 0 ? text : text.Substring(0, text.IndexOf('\0'));
+			int end = text.IndexOf('\0');
+			return end < 0 ? text : text.Substring(0, end);
 		}
 		if (type.IsArray)
 		{
@@ -83,8 +86,8 @@ public static class NetCmdSerializer
 			return items.ToArray(type.GetElementType());
 		}
 		object record = Activator.CreateInstance(type);
-		foreach (FieldInfo field in Fields(type))
-			field.SetValue(record, ReadValue(reader, field.FieldType, field.GetCustomAttribute<TypeInfo>()));
+		foreach ((FieldInfo field, TypeInfo fieldInfo) in Fields(type))
+			field.SetValue(record, ReadValue(reader, field.FieldType, fieldInfo));
 		return record;
 	}
 }
