@@ -15,9 +15,6 @@ public class CL_Cmd_PhoneLogonCheck : NetCmdBase
 	public uint PasswordCrc2;
 	[TypeInfo((short)5)]
 	public uint PasswordCrc3;
-	/// <summary>
-	/// IsFirOrSecPass is the last field, at index 6.
-	/// </summary>
 	[TypeInfo((short)6)]
 	public bool IsFirOrSecPass;
 }

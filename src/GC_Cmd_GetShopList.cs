@@ -3,9 +3,6 @@
 /// </summary>
 public class GC_Cmd_GetShopList : NetCmdBase
 {
-	/// <summary>
-	/// config is declared with a size of 3 rather than the true flag used by other arrays.
-	/// </summary>
 	[TypeInfo((short)0, (short)3)]
 	public tagFishRechargeInfo[] config;
 	[TypeInfo((short)1)]

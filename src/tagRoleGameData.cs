@@ -37,9 +37,6 @@ public class tagRoleGameData
 	public uint CatchFishSum_3;
 	[TypeInfo((short)14)]
 	public uint CatchFishSum_19;
-	/// <summary>
-	/// MaxCombSum is the last field, at index 15.
-	/// </summary>
 	[TypeInfo((short)15)]
 	public uint MaxCombSum;
 }
